@@ -1,0 +1,6 @@
+namespace Elretra.Tools.Helpers.Wcf
+{
+    public class AzureWCFRelay
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Elretra.PcmoverUnified.Contracts
+{
+    public interface IPcmoverUnified
+    {
+    }
+}
